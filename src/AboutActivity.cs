@@ -11,7 +11,7 @@ namespace DRARIRIO.AndroidApp
     public class AboutActivity : Activity
     {
         protected override void OnCreate(Bundle bundle) {
-            SetContentView(Resource.Layout.About);
+            SetContentView(Resource.Layout.AboutActivity);
             // Note: the layout is defined in a resource AXML file.
             
             base.OnCreate(bundle);

@@ -5,8 +5,6 @@ using System.Security.Cryptography;
 using Newtonsoft.Json;
 using Android;
 using Android.App;
-using Android.Net;
-using static Android.Provider.Settings;
 using System.Dynamic;
 
 namespace DRARIRIO.AndroidApp

@@ -1,0 +1,11 @@
+namespace DRARIRIO.AndroidApp
+{
+    /// <summary>
+    /// Travel direction that an audio stop belongs to; Northbound is the default.
+    /// </summary>
+    public enum AudioPOIDirection
+    {
+        Northbound,
+        Southbound
+    }
+}
