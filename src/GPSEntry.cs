@@ -29,7 +29,7 @@ namespace DRARIRIO.AndroidApp
         /// <summary>
         /// Maps Heading to one of 16 compass points. Each sector is about 22.5 degrees wide, cut at
         /// whole degrees. For example, 11 gives "N", 12 gives "NNE", 45 gives "NE" and 200 gives
-        /// "SSW". North covers both 0–11 and 348–360. Any heading below 0 or above 360 falls
+        /// "SSW". North covers both 0–11 and 349–360. Any heading below 0 or above 360 falls
         /// through every branch and returns "ERR".
         /// </summary>
         public string GetDirection()
@@ -94,11 +94,11 @@ namespace DRARIRIO.AndroidApp
             {
                 return "NW";
             }
-            else if (Heading > 326 && Heading < 348)
+            else if (Heading > 326 && Heading < 349)
             {
                 return "NNW";
             }
-            else if (Heading > 347 && Heading < 361)
+            else if (Heading > 348 && Heading < 361)
             {
                 return "N";
             }
