@@ -17,8 +17,8 @@ namespace DRARIRIO.AndroidApp
         public int Speed { get; set; }
         public int Heading { get; set; }
         /// <summary>
-        /// Kept as text rather than as a DateTime. The constructor below stores only the date part
-        /// of the time it is given.
+        /// Kept as text rather than as a DateTime. The constructor below stores the time it is given
+        /// in the round-trip ("o") format.
         /// </summary>
         public string Timestamp { get; set; }
 
@@ -143,8 +143,7 @@ namespace DRARIRIO.AndroidApp
             this.IsRunning = IsRunning;
             this.Speed = Speed;
             this.Heading = Heading;
-            // ToLongDateString drops the time of day. Its format depends on the current culture.
-            this.Timestamp = Timestamp.ToLongDateString();
+            this.Timestamp = Timestamp.ToString("o");
         }
 
         #endregion

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Xunit;
 
@@ -21,6 +22,13 @@ namespace DRARIRIO.AndroidApp.Tests
                 Assert.Equal("/data", server.RawUrl);
                 Assert.Contains("application/json", server.Accept);
             }
+        }
+
+        [Fact]
+        public void ConstructorKeepsTheTimeOfDay()
+        {
+            var entry = new GPSEntry(41.3, -81.6, true, 12, 200, new DateTime(2026, 12, 14, 10, 15, 0, DateTimeKind.Utc));
+            Assert.Equal("2026-12-14T10:15:00.0000000Z", entry.Timestamp);
         }
 
         [Theory]
