@@ -50,9 +50,7 @@ namespace DRARIRIO.AndroidApp {
         /// Calls the library method that makes the HTTP call to get the POI catalog from the web service.
         /// </summary>
         public async static Task<List<AudioPOI>> GetAudioPOICatalogAsync(string WebServiceURL) {
-            // The cast assumes the shared helper's result is a List of AudioPOI; any other return
-            // type throws InvalidCastException here, not inside the helper.
-            return (List<AudioPOI>) await Utility.GetHttpWebServiceDataAsync<AudioPOI>(WebServiceURL, new Dictionary<string, object>(), true);   // this does all the work! 
+            return await Utility.GetHttpWebServiceDataAsync<AudioPOI>(WebServiceURL, new Dictionary<string, object>(), true);   // this does all the work! 
         }
     }
 }
