@@ -6,8 +6,7 @@ namespace DRARIRIO.AndroidApp
     public class GeoPoint
     {
         public double Latitude { get; set; }
-        public double
-         Longitude { get; set; }
+        public double Longitude { get; set; }
 
         /// <summary>
         /// Values are stored as given, with no range check.
